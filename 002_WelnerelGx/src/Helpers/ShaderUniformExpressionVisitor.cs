@@ -1,0 +1,10 @@
+namespace Welnerel.Gx.Helpers
+{
+    public class ShaderUniformExpressionVisitor
+    {
+        public ShaderUniformExpressionVisitor()
+        {
+            
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Welnerel.Gx {
+	/// <summary>
+	/// Work advanced step by step until it reports complete.
+	/// </summary>
+	public interface IBackgroundTask {
+		void Update ();
+
+		bool IsComplete { get; }
+	}
+}
