@@ -55,7 +55,7 @@ namespace Welnerel.Gx
                     {
                         throw new NotSupportedException("Type " + f.FieldType + " of field " + f.Name + " is not supported");
                     }
-                    maximumOffset = Math.Max(maximumOffset, argument.Offset + argument.Size);
+                    maximumOffset = System.Math.Max(maximumOffset, argument.Offset + argument.Size);
 
                     // When two attributes share a name, the later one overwrites the earlier.
                     _argumentMap[attribute.Name] = argument;

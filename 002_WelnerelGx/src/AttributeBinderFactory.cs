@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Welnerel.Gx
 {
-    public class AttributeBinderFactory : IAttributeBinderFactory
+    public class AttributeBinderFactory : IAttributeStreamArgumentCollection
     {
         #region constructors
         /// <summary>
@@ -34,6 +34,12 @@ namespace Welnerel.Gx
         public IEnumerable<AttributeStreamArgument> GetAttributes()
         {
             return _attributes;
+        }
+        #endregion
+        #region properties
+        public IEnumerable<AttributeStreamArgument> Arguments
+        {
+            get { return _attributes; }
         }
         #endregion
         #region fields

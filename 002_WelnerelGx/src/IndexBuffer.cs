@@ -1,5 +1,4 @@
 using System;
-using Welnerel.Gx.Rendering;
 
 namespace Welnerel.Gx
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Welnerel.Gx.Rendering;
 
 namespace Welnerel.Gx
 {
