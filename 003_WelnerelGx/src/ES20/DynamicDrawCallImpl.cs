@@ -14,7 +14,7 @@ namespace Welnerel.Gx.ES20 {
 
         public DynamicDrawCallImpl(BeginMode primitiveType, int count, int offset, IndexBuffer buffer, int shaderProgram,
                                  UniformBinder shaderBinder, AttributeBinder attributeBinder) : 
-            base(shaderProgram, shaderBinder, attributeBinder, count, offset){
+            base(shaderProgram, shaderBinder, attributeBinder, offset, count){
 
             _primitiveType = primitiveType;
             _buffer = buffer;

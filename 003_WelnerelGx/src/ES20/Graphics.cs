@@ -25,7 +25,7 @@ namespace Welnerel.Gx.ES20 {
         /// checked, or an error from an earlier call is reported here.
         /// </summary>
         public static void ThrowOnError() {
-            ErrorCode errorCode = GL.GetErrorCode();
+            ErrorCode errorCode = GL.GetError();
 
             if (errorCode != ErrorCode.NoError) {
                 throw new GraphicsException(errorCode.ToString());
@@ -364,7 +364,7 @@ namespace Welnerel.Gx.ES20 {
                 case ActiveUniformType.Sampler2D: return ShaderAttributeType.Sampler2D;
                 // External OES samplers are reported as plain 2D samplers, so bind code treats
                 // them like any 2D texture.
-                case ActiveUniformType.SamplerExternalOes: return ShaderAttributeType.Sampler2D;
+                case (ActiveUniformType)All.SamplerExternalOes: return ShaderAttributeType.Sampler2D;
                 case ActiveUniformType.SamplerCube: return ShaderAttributeType.SamplerCube;
                 default: throw new ArgumentOutOfRangeException("type", "unknown type " + type);
             }

@@ -19,7 +19,7 @@ namespace Welnerel.Gx.ES20
         MediaPlayer _player;
         SurfaceTexture _surface;
         Callback _callback;
-        readonly TextureTarget _textureTarget = TextureTarget.TextureExternalOes;
+        readonly TextureTarget _textureTarget = (TextureTarget)All.TextureExternalOes;
 
         public VideoTexture2D(MediaPlayer player)
         {

@@ -46,7 +46,9 @@ namespace Android.App
     public static class Application
     {
         /// <summary>The installed app's context: the activity manager sets it.</summary>
-        public static Context Context { get; internal set; }
+        public static Context Context { get; internal set; } = new ApplicationContext();
+
+        sealed class ApplicationContext : Context { }
     }
 
     [Register("android/app/Activity", DoNotGenerateAcw = true)]
@@ -115,7 +117,7 @@ namespace Android.App
         public static ActivityManager Current { get; private set; } = new ActivityManager();
 
         readonly List<Activity> stack = new List<Activity>();
-        Assembly app;
+        public Assembly App { get; private set; }
 
         public event Action<string> Log = delegate { };
 
@@ -127,13 +129,13 @@ namespace Android.App
         /// <summary>Installs the app: a fresh system with the assembly holding the MainLauncher activity.</summary>
         public static ActivityManager Install(Assembly appAssembly)
         {
-            Current = new ActivityManager { app = appAssembly };
+            Current = new ActivityManager { App = appAssembly };
             return Current;
         }
 
         public Type MainLauncher
         {
-            get { return app.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>() is ActivityAttribute a && a.MainLauncher); }
+            get { return App.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>() is ActivityAttribute a && a.MainLauncher); }
         }
 
         public Activity Launch()
@@ -148,7 +150,7 @@ namespace Android.App
             if (intent.Component != null) return intent.Component;
             if (intent.Action == Intent.ActionMain) return MainLauncher;
             var type = intent.Type;
-            foreach (var t in app.GetTypes())
+            foreach (var t in App.GetTypes())
             {
                 foreach (var f in t.GetCustomAttributes<IntentFilterAttribute>())
                 {

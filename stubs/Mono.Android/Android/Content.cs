@@ -45,6 +45,9 @@ namespace Android.Content
     {
         protected Context() { }
         protected Context(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+
+        public ContentResolver ContentResolver { get; } = new ContentResolver();
+        public Android.Content.Res.Resources Resources { get { return new Android.Content.Res.Resources(Android.App.ActivityManager.Current.App); } }
     }
 
     [Register("android/content/Intent", DoNotGenerateAcw = true)]

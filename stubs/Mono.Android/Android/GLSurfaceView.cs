@@ -85,6 +85,18 @@ namespace Android.Opengl
             for (var y = 0; y < Height; y++) Array.Copy(rows, (Height - 1 - y) * Width * 4, flipped, y * Width * 4, Width * 4);
             return flipped;
         }
+
+        public void SavePng(string path)
+        {
+            // A screen shows no alpha: the pixels are saved opaque.
+            var pixels = ReadPixels();
+            for (var i = 3; i < pixels.Length; i += 4) pixels[i] = 255;
+            var bitmap = Android.Graphics.Bitmap.Blank(Width, Height);
+            Marshal.Copy(pixels, 0, bitmap.GetPixels(), pixels.Length);
+            using (var image = SkiaSharp.SKImage.FromBitmap(bitmap))
+            using (var data = image.Encode(SkiaSharp.SKEncodedImageFormat.Png, 100))
+            using (var file = System.IO.File.Create(path)) data.SaveTo(file);
+        }
     }
 }
 
