@@ -14,7 +14,7 @@ using Welnerel.Gx;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Welnerel;
-using Welnerel.Gx.Droid;
+using Welnerel.Graphics.Droid;
 
 namespace Tortalio.FishEyeViewer
 {

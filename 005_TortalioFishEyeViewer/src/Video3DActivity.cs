@@ -27,8 +27,7 @@ using Java.Nio;
 
 using System.IO;
 
-using Font = Welnerel.Gx.Font;
-using Texture2D = Welnerel.Gx.Texture2D;
+using Texture2D = Welnerel.Gx.ES20.Texture2D;
 using Stopwatch = System.Diagnostics.Stopwatch;
 using Matrix = Android.Opengl.Matrix;
 

@@ -186,7 +186,7 @@ namespace Android.App
             activity.Intent = intent;
             if (previous != null) previous.PerformPause();
             stack.Add(activity);
-            Log((previous == null ? "system" : previous.GetType().Name) + " started " + type.Name
+            Log((from == null ? "system" : from.GetType().Name) + " started " + type.Name
                 + (intent.Data != null ? " with " + intent.Data : "") + (intent.Extras != null && intent.Extras.Get("IsMono") is bool mono ? " IsMono=" + mono : ""));
             activity.PerformCreate(null);
             activity.PerformResume();

@@ -35,6 +35,7 @@ namespace Java.IO
     {
         public File(string path) { AbsolutePath = System.IO.Path.GetFullPath(path); }
         public string AbsolutePath { get; }
+        public override string ToString() { return AbsolutePath; }
     }
 }
 

@@ -41,7 +41,7 @@ namespace Android.Content.Res
 
 namespace Android.Content
 {
-    public class ContentResolver
+    public partial class ContentResolver
     {
         /// <summary>The file behind a file:// URI or a plain path; null for other schemes.</summary>
         public static string FilePath(Android.Net.Uri uri)
@@ -62,11 +62,11 @@ namespace Android.Content
 
 namespace Android.Provider
 {
-    public static class MediaStore
+    public static partial class MediaStore
     {
-        public static class Images
+        public static partial class Images
         {
-            public static class Media
+            public static partial class Media
             {
                 /// <summary>Null when the source does not decode as a picture.</summary>
                 public static Android.Graphics.Bitmap GetBitmap(Android.Content.ContentResolver cr, Android.Net.Uri url)

@@ -1,0 +1,116 @@
+// Stand-in for the phone and its user: installs the app (the assembly holding the
+// [Activity(MainLauncher = true)] class), launches it, and runs its arguments in order, printing
+// what happened. The driving logic lives in the stand-ins (ActivityManager, GLSurfaceView) so that
+// tests take the same path.
+//   tap NAME        tap the view of the shown Forms page whose x:Name is NAME
+//   pick FILE       answer the pending picker request with the file (a file:// Uri)
+//   view FILE       another app opens the file with ACTION_VIEW, data Uri and MIME type
+//   send FILE       another app shares the file with ACTION_SEND and EXTRA_STREAM
+//   frames N        draw N frames of the shown GLSurfaceView
+//   turn YAW PITCH  turn the head, in degrees (yaw to the right, pitch up)
+//   png FILE        save the screen as PNG
+//   back            finish the shown activity
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using Android.App;
+using Android.Content;
+using Android.Opengl;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+
+public static class Host
+{
+    public const int ScreenWidth = 1280, ScreenHeight = 720;
+
+    public static int Main(string[] args)
+    {
+        var manager = ActivityManager.Install(Assembly.Load("Tortalio.FishEyeViewer.Droid"));
+        manager.Log += Console.WriteLine;
+        Console.WriteLine("installed " + manager.MainLauncher.Assembly.GetName().Name + ", launcher " + manager.MainLauncher.Name);
+        manager.Launch();
+        Show(manager);
+        for (var i = 0; i < args.Length; i++)
+        {
+            switch (args[i])
+            {
+                case "tap": Tap(manager, args[++i]); break;
+                case "pick": manager.Answer(Result.Ok, new Intent().SetData(Android.Net.Uri.FromFile(new Java.IO.File(args[++i])))); break;
+                case "view": Open(manager, Intent.ActionView, args[++i]); break;
+                case "send": Open(manager, Intent.ActionSend, args[++i]); break;
+                case "frames": Frames(manager, int.Parse(args[++i])); break;
+                case "turn":
+                    Android.Hardware.HeadPose.Yaw = float.Parse(args[++i], CultureInfo.InvariantCulture);
+                    Android.Hardware.HeadPose.Pitch = float.Parse(args[++i], CultureInfo.InvariantCulture);
+                    Console.WriteLine("head turned to yaw " + Android.Hardware.HeadPose.Yaw + ", pitch " + Android.Hardware.HeadPose.Pitch);
+                    break;
+                case "png":
+                    Surface(manager).SavePng(args[++i]);
+                    Console.WriteLine("saved " + args[i]);
+                    break;
+                case "back": manager.Finish(manager.Top); break;
+                default: Console.Error.WriteLine("unknown action " + args[i]); return 2;
+            }
+            Show(manager);
+        }
+        return 0;
+    }
+
+    static void Show(ActivityManager manager)
+    {
+        var top = manager.Top;
+        if (top is AndroidActivity forms && forms.Page != null)
+        {
+            var names = ((Layout<Xamarin.Forms.View>)((ContentPage)forms.Page).Content).Children.Where(v => v.GestureRecognizers.Count > 0)
+                .Select(v => Name(forms.Page, v));
+            Console.WriteLine("shown: " + top.GetType().Name + " with page " + forms.Page.GetType().Name + ", tap targets: " + string.Join(", ", names));
+        }
+        else
+        {
+            Console.WriteLine("shown: " + (top == null ? "nothing" : top.GetType().Name));
+        }
+    }
+
+    static string Name(Page page, Xamarin.Forms.View view)
+    {
+        foreach (var name in new[] { "openLib2D", "openLib3D", "openSample2D", "openSample3D", "hdr1", "hdr2" })
+            if (page.FindByName<Xamarin.Forms.View>(name) == view) return name;
+        return "?";
+    }
+
+    /// <summary>Taps a view of the shown page, as the user's finger would.</summary>
+    public static void Tap(ActivityManager manager, string name)
+    {
+        var page = ((AndroidActivity)manager.Top).Page;
+        var view = page.FindByName<Xamarin.Forms.View>(name);
+        Console.WriteLine("tap " + name);
+        foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>()) tap.SendTapped(view);
+    }
+
+    /// <summary>Another app opens (view) or shares (send) a file with its MIME type.</summary>
+    public static void Open(ActivityManager manager, string action, string file)
+    {
+        var uri = Android.Net.Uri.FromFile(new Java.IO.File(file));
+        var ext = Android.Webkit.MimeTypeMap.GetFileExtensionFromUrl(uri.ToString());
+        var intent = new Intent(action).SetType(Android.Webkit.MimeTypeMap.Singleton.GetMimeTypeFromExtension(ext));
+        if (action == Intent.ActionView) intent.SetData(uri); else intent.PutExtra(Intent.ExtraStream, uri);
+        Console.WriteLine("another app: " + action + " " + uri + " (" + intent.Type + ")");
+        manager.Start(intent, null, -1);
+    }
+
+    public static GLSurfaceView Surface(ActivityManager manager)
+    {
+        var view = manager.Top == null ? null : manager.Top.ContentView as GLSurfaceView;
+        if (view == null) throw new InvalidOperationException("the shown activity has no GL surface");
+        if (view.Width == 0) view.CreateSurface(ScreenWidth, ScreenHeight);
+        return view;
+    }
+
+    public static void Frames(ActivityManager manager, int count)
+    {
+        var view = Surface(manager);
+        for (var i = 0; i < count; i++) view.DrawFrame();
+        Console.WriteLine("drew " + count + " frames of " + manager.Top.GetType().Name + " at " + view.Width + "x" + view.Height);
+    }
+}
