@@ -35,10 +35,13 @@ public static class Host
         {
             switch (args[i])
             {
-                case "tap": Tap(manager, args[++i]); break;
+                case "tap":
+                    Console.WriteLine("tap " + args[++i]);
+                    ((AndroidActivity)manager.Top).Tap(args[i]);
+                    break;
                 case "pick": manager.Answer(Result.Ok, new Intent().SetData(Android.Net.Uri.FromFile(new Java.IO.File(args[++i])))); break;
-                case "view": Open(manager, Intent.ActionView, args[++i]); break;
-                case "send": Open(manager, Intent.ActionSend, args[++i]); break;
+                case "view": manager.Open(Intent.ActionView, args[++i]); break;
+                case "send": manager.Open(Intent.ActionSend, args[++i]); break;
                 case "frames": Frames(manager, int.Parse(args[++i])); break;
                 case "turn":
                     Android.Hardware.HeadPose.Yaw = float.Parse(args[++i], CultureInfo.InvariantCulture);
@@ -46,7 +49,7 @@ public static class Host
                     Console.WriteLine("head turned to yaw " + Android.Hardware.HeadPose.Yaw + ", pitch " + Android.Hardware.HeadPose.Pitch);
                     break;
                 case "png":
-                    Surface(manager).SavePng(args[++i]);
+                    Screen(manager).SavePng(args[++i]);
                     Console.WriteLine("saved " + args[i]);
                     break;
                 case "back": manager.Finish(manager.Top); break;
@@ -79,38 +82,17 @@ public static class Host
         return "?";
     }
 
-    /// <summary>Taps a view of the shown page, as the user's finger would.</summary>
-    public static void Tap(ActivityManager manager, string name)
-    {
-        var page = ((AndroidActivity)manager.Top).Page;
-        var view = page.FindByName<Xamarin.Forms.View>(name);
-        Console.WriteLine("tap " + name);
-        foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>()) tap.SendTapped(view);
-    }
-
-    /// <summary>Another app opens (view) or shares (send) a file with its MIME type.</summary>
-    public static void Open(ActivityManager manager, string action, string file)
-    {
-        var uri = Android.Net.Uri.FromFile(new Java.IO.File(file));
-        var ext = Android.Webkit.MimeTypeMap.GetFileExtensionFromUrl(uri.ToString());
-        var intent = new Intent(action).SetType(Android.Webkit.MimeTypeMap.Singleton.GetMimeTypeFromExtension(ext));
-        if (action == Intent.ActionView) intent.SetData(uri); else intent.PutExtra(Intent.ExtraStream, uri);
-        Console.WriteLine("another app: " + action + " " + uri + " (" + intent.Type + ")");
-        manager.Start(intent, null, -1);
-    }
-
-    public static GLSurfaceView Surface(ActivityManager manager)
+    static GLSurfaceView Screen(ActivityManager manager)
     {
         var view = manager.Top == null ? null : manager.Top.ContentView as GLSurfaceView;
         if (view == null) throw new InvalidOperationException("the shown activity has no GL surface");
-        if (view.Width == 0) view.CreateSurface(ScreenWidth, ScreenHeight);
         return view;
     }
 
-    public static void Frames(ActivityManager manager, int count)
+    static void Frames(ActivityManager manager, int count)
     {
-        var view = Surface(manager);
-        for (var i = 0; i < count; i++) view.DrawFrame();
+        var view = Screen(manager);
+        view.DrawFrames(count, ScreenWidth, ScreenHeight);
         Console.WriteLine("drew " + count + " frames of " + manager.Top.GetType().Name + " at " + view.Width + "x" + view.Height);
     }
 }

@@ -114,6 +114,7 @@ namespace Com.Google.Vrtoolkit.Cardboard.JavaSide
         const string EyeSig = "(Lcom/google/vrtoolkit/cardboard/Eye;)V";
         JavaObject stereoRenderer;
         bool vrMode = true;
+        bool surfaceCreated;
         readonly HeadTransform head = new HeadTransform();
         readonly Eye left = new Eye(1), right = new Eye(2), monocular = new Eye(0);
         readonly Viewport screen = new Viewport();
@@ -131,10 +132,12 @@ namespace Com.Google.Vrtoolkit.Cardboard.JavaSide
         [JavaMethod("getVRMode", "()Z")]
         public bool GetVRMode() { return vrMode; }
 
+        /// <summary>The renderer is shut down on the GL thread, which runs only once a surface was made.</summary>
         [JavaMethod("onDetachedFromWindow", "()V")]
         public void OnDetachedFromWindow()
         {
-            if (stereoRenderer != null) stereoRenderer.Call("onRendererShutdown", "()V");
+            if (surfaceCreated) stereoRenderer.Call("onRendererShutdown", "()V");
+            surfaceCreated = false;
         }
 
         void DrawEye(Eye eye, int x, int width)
@@ -153,6 +156,7 @@ namespace Com.Google.Vrtoolkit.Cardboard.JavaSide
 
             public void OnSurfaceCreated(Javax.Microedition.Khronos.Opengles.IGL10 gl, Javax.Microedition.Khronos.Egl.EGLConfig config)
             {
+                view.surfaceCreated = true;
                 view.stereoRenderer.Call("onSurfaceCreated", "(Ljavax/microedition/khronos/egl/EGLConfig;)V", config);
             }
 

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
@@ -16,6 +17,13 @@ namespace Xamarin.Forms.Platform.Android
         public Page Page { get; private set; }
 
         public void SetPage(Page page) { Page = page; }
+
+        /// <summary>The user taps the page's view of that x:Name.</summary>
+        public void Tap(string name)
+        {
+            var view = Page.FindByName<View>(name);
+            foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>()) tap.SendTapped(view);
+        }
     }
 
     class PlatformServices : IPlatformServices

@@ -194,6 +194,16 @@ namespace Android.App
             if (attr != null && attr.NoHistory) Remove(previous);
         }
 
+        /// <summary>Another app opens (ACTION_VIEW, data Uri) or shares (ACTION_SEND, EXTRA_STREAM) a file with its MIME type.</summary>
+        public void Open(string action, string file)
+        {
+            var uri = Android.Net.Uri.FromFile(new Java.IO.File(file));
+            var intent = new Intent(action).SetType(Android.Webkit.MimeTypeMap.Singleton.GetMimeTypeFromExtension(Android.Webkit.MimeTypeMap.GetFileExtensionFromUrl(uri.ToString())));
+            if (action == Intent.ActionView) intent.SetData(uri); else intent.PutExtra(Intent.ExtraStream, uri);
+            Log("another app: " + action + " " + uri + " (" + intent.Type + ")");
+            Start(intent, null, -1);
+        }
+
         /// <summary>The host answers the pending request, as the gallery does when the user picks a file.</summary>
         public void Answer(Result result, Intent data)
         {

@@ -35,17 +35,6 @@ namespace Android.Opengl
         public int Height { get; private set; }
 
         public void SetRenderer(IRenderer value) { renderer = value; }
-        public void SetEGLContextClientVersion(int version) { }
-
-        /// <summary>Runs on the GL thread: here at once, with the view's context current.</summary>
-        public void QueueEvent(Action action)
-        {
-            if (surface != null) surface.MakeCurrent();
-            action();
-        }
-
-        public virtual void OnResume() { }
-        public virtual void OnPause() { }
 
         /// <summary>Reaches the Java side of a bound subclass, which may shut its renderer down.</summary>
         protected internal override void OnDetachedFromWindow()
@@ -66,6 +55,13 @@ namespace Android.Opengl
             var gl = new Javax.Microedition.Khronos.Opengles.IGLInvoker();
             renderer.OnSurfaceCreated(gl, new Javax.Microedition.Khronos.Egl.EGLConfig());
             renderer.OnSurfaceChanged(gl, width, height);
+        }
+
+        /// <summary>Draws frames on a screen of that size, made when the first frame is asked for.</summary>
+        public void DrawFrames(int count, int width, int height)
+        {
+            if (surface == null) CreateSurface(width, height);
+            for (var i = 0; i < count; i++) DrawFrame();
         }
 
         public void DrawFrame()

@@ -87,7 +87,10 @@ namespace Android.Media
                 for (var i = 0; i < frames.Length; i++) frames[i] = new ArraySegment<byte>(bytes, i * size, size).ToArray();
             }
             clock.Start();
-            timer = timer ?? new Timer(_ => Notify(), null, 0, (int)Math.Max(1, 1000 / fps));
+            // The first frame is there at once; the others follow on the video's clock.
+            Notify();
+            var period = (int)Math.Max(1, 1000 / fps);
+            timer = timer ?? new Timer(_ => Notify(), null, period, period);
         }
 
         void Notify()
