@@ -130,6 +130,7 @@ namespace Android.App
         public static ActivityManager Install(Assembly appAssembly)
         {
             Current = new ActivityManager { App = appAssembly };
+            ResourceIdManager.UpdateIdValues();
             return Current;
         }
 

@@ -20,7 +20,6 @@ namespace Android.Graphics
         public SKBitmap Pixels { get; private set; }
         public int Width { get { return Pixels.Width; } }
         public int Height { get { return Pixels.Height; } }
-        public bool IsRecycled { get { return Pixels == null; } }
 
         public Config GetConfig() { return Config.Argb8888; }
 
@@ -122,7 +121,6 @@ namespace Android.Opengl
         public const int GlTextureMinFilter = 0x2801;
         public const int GlTextureMagFilter = 0x2800;
         public const int GlNearest = 0x2600;
-        public const int GlLinear = 0x2601;
 
         public static void GlBindTexture(int target, int texture) { GL.BindTexture((TextureTarget)target, texture); }
         public static void GlTexParameteri(int target, int name, int value) { GL.TexParameter((TextureTarget)target, (TextureParameterName)name, value); }

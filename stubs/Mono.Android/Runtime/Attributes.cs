@@ -60,8 +60,21 @@ namespace Android.Runtime
         public static Delegate CreateDelegate(Delegate dlg) { return dlg; }
     }
 
+    /// <summary>Hands the installed app's resource ids to the libraries' Resource classes, once.</summary>
     public static class ResourceIdManager
     {
-        public static void UpdateIdValues() { }
+        static System.Reflection.Assembly updated;
+
+        public static void UpdateIdValues()
+        {
+            var app = Android.App.ActivityManager.Current.App;
+            if (app == null || app == updated) return;
+            updated = app;
+            foreach (var t in app.GetTypes())
+            {
+                var m = t.Name == "Resource" ? t.GetMethod("UpdateIdValues", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static) : null;
+                if (m != null) m.Invoke(null, null);
+            }
+        }
     }
 }

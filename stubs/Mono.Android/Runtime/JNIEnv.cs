@@ -104,8 +104,6 @@ namespace Android.Runtime
         public static bool CallBooleanMethod(IntPtr obj, IntPtr method, params JValue[] args) { return As<bool>(Call(obj, IntPtr.Zero, method, args)); }
         public static int CallIntMethod(IntPtr obj, IntPtr method, JValue* args) { return As<int>(Call(obj, IntPtr.Zero, method, args)); }
         public static int CallIntMethod(IntPtr obj, IntPtr method, params JValue[] args) { return As<int>(Call(obj, IntPtr.Zero, method, args)); }
-        public static long CallLongMethod(IntPtr obj, IntPtr method, JValue* args) { return As<long>(Call(obj, IntPtr.Zero, method, args)); }
-        public static long CallLongMethod(IntPtr obj, IntPtr method, params JValue[] args) { return As<long>(Call(obj, IntPtr.Zero, method, args)); }
         public static float CallFloatMethod(IntPtr obj, IntPtr method, JValue* args) { return As<float>(Call(obj, IntPtr.Zero, method, args)); }
         public static float CallFloatMethod(IntPtr obj, IntPtr method, params JValue[] args) { return As<float>(Call(obj, IntPtr.Zero, method, args)); }
         public static double CallDoubleMethod(IntPtr obj, IntPtr method, JValue* args) { return As<double>(Call(obj, IntPtr.Zero, method, args)); }
@@ -149,7 +147,6 @@ namespace Android.Runtime
         public static IntPtr GetMethodID(IntPtr klass, string name, string signature) { return JavaHeap.Add(JavaHeap.Member(klass, name, signature)); }
         public static IntPtr GetStaticMethodID(IntPtr klass, string name, string signature) { return GetMethodID(klass, name, signature); }
         public static IntPtr GetFieldID(IntPtr klass, string name, string signature) { return GetMethodID(klass, name, signature); }
-        public static IntPtr GetStaticFieldID(IntPtr klass, string name, string signature) { return GetMethodID(klass, name, signature); }
 
         public static int GetIntField(IntPtr obj, IntPtr field) { return As<int>(JavaHeap.Field(obj, field)); }
         public static float GetFloatField(IntPtr obj, IntPtr field) { return As<float>(JavaHeap.Field(obj, field)); }
