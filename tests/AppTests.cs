@@ -259,6 +259,11 @@ public class VideoTests
         manager.Finish(viewer);
         Assert.False(player.IsPlaying);
         Assert.Null(Phone.Field<object>(viewer, "_gx"));
+
+        // A shared video comes as EXTRA_STREAM.
+        manager.Open(Android.Content.Intent.ActionSend, Phone.Video("clip.mp4", 640, 360));
+        Assert.IsType<Video3DActivity>(manager.Top);
+        Phone.AssertQuadrants(Phone.Quarters(Phone.Frames(manager, 3), 50, 110));
     }
 
     static Welnerel.Vector4 Corner(ActivityManager manager)

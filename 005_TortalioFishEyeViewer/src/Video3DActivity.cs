@@ -89,11 +89,12 @@ namespace Tortalio.FishEyeViewer
 			int shFrag = _gx.CreateFragmentShader ( ReadRawTextFile ( Resource.Raw.video_fragment ) );
 			_shaderProgram = _gx.CreateShaderProgram ( shVert, shFrag );
 
-			// Without a data URI the player gets no source, Prepare fails and is ignored, and the
-			// size fallback below applies.
-			if ( this.Intent.Data != null )
+			// The source is the data URI, else a shared EXTRA_STREAM URI. Without one the player
+			// gets no source, Prepare fails and is ignored, and the size fallback below applies.
+			var source = this.Intent.Data ?? ( ( this.Intent.Extras != null ) ? this.Intent.Extras.Get ( Intent.ExtraStream ) as Android.Net.Uri : null );
+			if ( source != null )
 			{
-				mMediaPlayer.SetDataSource ( this, this.Intent.Data );
+				mMediaPlayer.SetDataSource ( this, source );
 			}
 
 			videoUploader = new Welnerel.Gx.ES20.VideoTexture2D ( mMediaPlayer );
