@@ -65,8 +65,9 @@ public static class Host
         var top = manager.Top;
         if (top is AndroidActivity forms && forms.Page != null)
         {
-            var names = ((Layout<Xamarin.Forms.View>)((ContentPage)forms.Page).Content).Children.Where(v => v.GestureRecognizers.Count > 0)
-                .Select(v => Name(forms.Page, v));
+            // The page's named views are the fields its XAML generated.
+            var names = forms.Page.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                .Where(f => f.GetValue(forms.Page) is Xamarin.Forms.View v && v.GestureRecognizers.Count > 0).Select(f => f.Name);
             Console.WriteLine("shown: " + top.GetType().Name + " with page " + forms.Page.GetType().Name + ", tap targets: " + string.Join(", ", names));
         }
         else
@@ -75,12 +76,6 @@ public static class Host
         }
     }
 
-    static string Name(Page page, Xamarin.Forms.View view)
-    {
-        foreach (var name in new[] { "openLib2D", "openLib3D", "openSample2D", "openSample3D", "hdr1", "hdr2" })
-            if (page.FindByName<Xamarin.Forms.View>(name) == view) return name;
-        return "?";
-    }
 
     static GLSurfaceView Screen(ActivityManager manager)
     {

@@ -12,7 +12,7 @@ using Android.Runtime;
 
 namespace Android.Content.PM
 {
-    public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1 }
+    public enum ScreenOrientation { Landscape = 0 }
 
     [Flags]
     public enum ConfigChanges { Orientation = 0x80, ScreenSize = 0x400 }
@@ -64,7 +64,6 @@ namespace Android.App
 
         public Intent Intent { get; set; }
         public Android.Views.View ContentView { get; private set; }
-        public bool IsFinishing { get; internal set; }
 
         void JavaSide(string name, string signature, params JValue[] args)
         {
@@ -224,7 +223,6 @@ namespace Android.App
         void Remove(Activity activity)
         {
             if (!stack.Contains(activity)) return;
-            activity.IsFinishing = true;
             if (activity == Top) activity.PerformPause();
             activity.PerformDestroy();
             if (activity.ContentView != null) activity.ContentView.OnDetachedFromWindow();

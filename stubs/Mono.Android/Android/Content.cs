@@ -94,7 +94,6 @@ namespace Android.Content
         public Intent SetAction(string action) { Action = action; return this; }
         public Intent SetType(string type) { Type = type; return this; }
         public Intent SetData(Android.Net.Uri data) { Data = data; return this; }
-        public Intent SetDataAndType(Android.Net.Uri data, string type) { Data = data; Type = type; return this; }
         public Intent PutExtra(string name, bool value) { extras[name] = value; return this; }
         public Intent PutExtra(string name, string value) { extras[name] = value; return this; }
         public Intent PutExtra(string name, string[] value) { extras[name] = value; return this; }

@@ -7,8 +7,6 @@ using Android.Runtime;
 
 namespace Java.Nio
 {
-    public enum ByteOrderKind { LittleEndian }
-
     public sealed class ByteOrder
     {
         public static ByteOrder NativeOrder() { return new ByteOrder(); }

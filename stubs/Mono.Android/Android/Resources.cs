@@ -25,7 +25,7 @@ namespace Android.Content.Res
                 var dir = Path.Combine(AppContext.BaseDirectory, "Resources", kind.Name.ToLowerInvariant());
                 var file = Directory.Exists(dir) ? Directory.GetFiles(dir).FirstOrDefault(f => Path.GetFileNameWithoutExtension(f) == field.Name) : null;
                 if (file != null) return file;
-                throw new Android.Content.Res.NotFoundException("Resource ID #0x" + id.ToString("x"));
+                break;
             }
             throw new NotFoundException("Resource ID #0x" + id.ToString("x"));
         }

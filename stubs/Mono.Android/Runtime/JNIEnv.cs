@@ -35,8 +35,6 @@ namespace Android.Runtime
 
     public static unsafe class JNIEnv
     {
-        public static IntPtr Handle { get { return IntPtr.Zero; } }
-
         /// <summary>The managed type of each parameter of a Java signature, as a native callback takes it.</summary>
         internal static Type[] ParameterTypes(string signature)
         {
@@ -144,7 +142,7 @@ namespace Android.Runtime
             return cache;
         }
 
-        public static IntPtr GetMethodID(IntPtr klass, string name, string signature) { return JavaHeap.Add(JavaHeap.Member(klass, name, signature)); }
+        public static IntPtr GetMethodID(IntPtr klass, string name, string signature) { return JavaHeap.Add(new JavaMember { Name = name, Signature = signature }); }
         public static IntPtr GetStaticMethodID(IntPtr klass, string name, string signature) { return GetMethodID(klass, name, signature); }
         public static IntPtr GetFieldID(IntPtr klass, string name, string signature) { return GetMethodID(klass, name, signature); }
 

@@ -49,7 +49,6 @@ namespace Android.Runtime
 
     internal sealed class JavaMember
     {
-        public JavaClass Class;
         public string Name;
         public string Signature;
     }
@@ -283,10 +282,6 @@ namespace Android.Runtime
             return (Delegate)m.Invoke(null, null);
         }
 
-        internal static JavaMember Member(IntPtr klass, string name, string signature)
-        {
-            return new JavaMember { Class = (JavaClass)Get(klass), Name = name, Signature = signature };
-        }
 
         internal static object Field(IntPtr obj, IntPtr field)
         {
