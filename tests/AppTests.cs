@@ -157,6 +157,10 @@ public class AppStartTests
         Assert.Equal(952f / 1024, maxU(blocks[5]), 5); // the last column
         Assert.Equal(976f / 1024, maxV(blocks[5]), 5); // the last row
         Assert.Equal(1f, maxV(blocks[4]), 5);
+
+        // A surface made again (after a pause) builds the tiles anew, in place of the old ones.
+        ((GLSurfaceView)manager.Top.ContentView).CreateSurface(Phone.Width, Phone.Height);
+        Assert.Equal(6, Phone.Field<List<PictureBlock>>(manager.Top, "blocks").Count);
     }
 
     [Fact]
@@ -250,6 +254,10 @@ public class VideoTests
         var player = Phone.Field<MediaPlayer>(viewer, "mMediaPlayer");
         Assert.True(player.IsPlaying);
 
+        // A surface made again (after a pause) keeps the player and its source and shows the video.
+        ((GLSurfaceView)viewer.ContentView).CreateSurface(Phone.Width, Phone.Height);
+        Phone.AssertQuadrants(Phone.Quarters(Phone.Frames(manager, 3), 50, 110));
+
         // Another activity on top pauses the playback, and coming back resumes it.
         manager.Start(new Android.Content.Intent(viewer, typeof(View3DActivity)), viewer, -1);
         Assert.False(player.IsPlaying);
@@ -334,6 +342,12 @@ public class VideoTests
 
         ((AndroidActivity)manager.Top).Tap("openLib3D");
         manager.Answer(Result.Ok, new Android.Content.Intent().SetData(Android.Net.Uri.FromFile(new Java.IO.File(picture))));
+        Assert.IsType<View3DActivity>(manager.Top);
+        manager.Finish(manager.Top);
+
+        // Content that the player can't open at all is taken for a picture too.
+        ((AndroidActivity)manager.Top).Tap("openLib2D");
+        manager.Answer(Result.Ok, new Android.Content.Intent().SetData(Android.Net.Uri.Parse("content://media/external/images/media/42")));
         Assert.IsType<View3DActivity>(manager.Top);
     }
 }

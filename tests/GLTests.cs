@@ -6,6 +6,7 @@ using Javax.Microedition.Khronos.Opengles;
 using SkiaSharp;
 using Welnerel;
 using Welnerel.Gx;
+using Welnerel.Gx.Collections;
 using Welnerel.Gx.Scenes;
 using Welnerel.Gx.VB;
 using Xunit;
@@ -63,10 +64,18 @@ public class GLTests
     [Fact]
     public void LoadingSceneDrawsThroughAFullScreenLayout()
     {
-        var layout = new FullScreenLayout(new Loading());
-        var pixels = Draw.Run(160, 90, gx => layout.UpdateLayout(new Vector2(160, 90)), gx => layout.Render(gx));
+        var scene = new Loading();
+        var layout = new FullScreenLayout(scene);
+        Welnerel.Gx.ES20.Graphics graphics = null;
+        var pixels = Draw.Run(160, 90, gx => { graphics = gx; layout.UpdateLayout(new Vector2(160, 90)); }, gx => layout.Render(gx));
         Assert.Equal(new byte[] { 255, 255, 255 }, Draw.Pixel(pixels, 160, 80, 70)); // the sand at the bottom of the glass
         Assert.Equal(new byte[] { 0, 0, 0 }, Draw.Pixel(pixels, 160, 2, 88));
+
+        // Disposing the scene deletes its meshes' draw calls.
+        var drawCalls = Phone.Field<SafeCollection<DrawCall>>(graphics, "_drawCalls");
+        Assert.True(drawCalls.IsValid(1) && drawCalls.IsValid(2));
+        scene.Dispose();
+        Assert.False(drawCalls.IsValid(1) || drawCalls.IsValid(2));
     }
 
     [Fact]
@@ -126,6 +135,7 @@ public class GLTests
         const string fs = "precision mediump float; uniform vec4 inCol; void main() { gl_FragColor = inCol; }";
         var pixels = Draw.Run(8, 8, gx => { }, gx =>
         {
+            gx.Clear();
             var program = gx.CreateShaderProgram(gx.CreateVertexShader(vs), gx.CreateFragmentShader(fs));
             Position[] vertices;
             ushort[] indices;
@@ -147,16 +157,37 @@ public class GLTests
     }
 
     [Fact]
-    public void ShadersThatDoNotCompileRaiseGraphicsException()
+    public void ShadersThatDoNotCompileOrLinkRaiseGraphicsException()
     {
-        Exception vertex = null, fragment = null;
+        Exception vertex = null, fragment = null, link = null;
         Draw.Run(4, 4, gx =>
         {
             vertex = Record.Exception(() => gx.CreateVertexShader("void main() { nonsense; }"));
             fragment = Record.Exception(() => gx.CreateFragmentShader("void main() { gl_FragColor = 1; }"));
+            // Both compile, but the varying's types differ.
+            link = Record.Exception(() => gx.CreateShaderProgram(gx.CreateVertexShader(Draw.TexturedVertex),
+                gx.CreateFragmentShader("precision mediump float; varying vec3 uv; void main() { gl_FragColor = vec4(uv, 1.0); }")));
         }, gx => { });
         Assert.IsType<GraphicsException>(vertex);
         Assert.IsType<GraphicsException>(fragment);
         Assert.Contains("Vertex", vertex.Message);
+        Assert.IsType<GraphicsException>(link);
+    }
+
+    [Fact]
+    public void LongAttributeAndUniformNamesAreReadWhole()
+    {
+        const string attribute = "inVertexPositionOfTheQuad", uniform = "inProjectionModelViewMatrix";
+        ShaderArgumentInfo[] attributes = null, uniforms = null;
+        Draw.Run(4, 4, gx =>
+        {
+            var program = gx.CreateShaderProgram(gx.CreateVertexShader("attribute vec4 " + attribute + "; uniform mat4 " + uniform + ";"
+                + " void main() { gl_Position = " + uniform + " * " + attribute + "; }"), gx.CreateFragmentShader("void main() { gl_FragColor = vec4(1.0); }"));
+            attributes = System.Linq.Enumerable.ToArray(gx.GetShaderProgramAttributes(program));
+            uniforms = System.Linq.Enumerable.ToArray(gx.GetShaderProgramUnifroms(program));
+        }, gx => { });
+        Assert.Equal(attribute, Assert.Single(attributes).Name);
+        Assert.Equal(uniform, Assert.Single(uniforms).Name);
+        Assert.NotEqual(-1, uniforms[0].Location);
     }
 }

@@ -56,8 +56,7 @@ namespace Welnerel.Gx
         #region methods
         public abstract void Clear();
         /// <summary>
-        /// Returns InvalidId when the pool is full. In that case the indexer yields null and the
-        /// GetData call throws.
+        /// Returns InvalidId when the pool is full. In that case vb is null.
         /// </summary>
         public virtual Int32 AllocateIndexBuffer(Int32 size, out UInt16[] vb)
         {
@@ -66,7 +65,7 @@ namespace Welnerel.Gx
             var id = AllocateResource(_indexBuffers,
                                       () => AllocateDynamicIndexBuffer(size));
 
-            vb = _indexBuffers[id].GetData();
+            vb = id == InvalidId ? null : _indexBuffers[id].GetData();
 
             return id;
         }
@@ -76,7 +75,7 @@ namespace Welnerel.Gx
             var id = AllocateResource(_vertexBuffers,
                                       () => AllocateDynamicVertexBuffer(typeof(T), size));
 
-            vb = (T[])_vertexBuffers[id].GetData();
+            vb = id == InvalidId ? null : (T[])_vertexBuffers[id].GetData();
 
             return id;
         }
@@ -105,8 +104,10 @@ namespace Welnerel.Gx
                 call = CreateDynamicDrawCall(type, numIndices, offset, buffer, shaderProgram, shaderBinder, attributeBinder);
             }
             // The draw call is built before a slot is reserved, so a full pool returns InvalidId
-            // and the built call is not stored.
-            return AllocateResource(_drawCalls, () => call);
+            // and the built call, never stored, is disposed.
+            var id = AllocateResource(_drawCalls, () => call);
+            if (id == InvalidId) call.Dispose();
+            return id;
         }
 
         public virtual Int32 CreateFragmentShader(String source)
@@ -121,9 +122,9 @@ namespace Welnerel.Gx
         {
             var id = _shaderPrograms.Allocate();
             if (id == InvalidId) return id;
+            var item = new ShaderProgram();
             try
             {
-                var item = new ShaderProgram();
                 item.ShaderProgramId = GenShaderProgram(_shaders[vertexShaderId], _shaders[fragmentShaderId]);
 
                 // The program is stored before GetUniformBinder runs, since that call is given the
@@ -136,8 +137,10 @@ namespace Welnerel.Gx
             }
             catch (Exception e)
             {
-                // On any failure the slot is released, so a half-built program never keeps a
-                // handle. The error is rethrown wrapped in GraphicsException.
+                // On any failure the generated program is deleted and the slot is released, so a
+                // half-built program never keeps a handle. The error is rethrown wrapped in
+                // GraphicsException.
+                if (item.ShaderProgramId != 0) DelShaderProgram(item.ShaderProgramId);
                 _shaderPrograms.Free(id);
 
                 throw new GraphicsException(e);
@@ -322,14 +325,14 @@ namespace Welnerel.Gx
         public Int32 UploadIndexBuffer(UInt16[] indices)
         {
             var id = AllocateResource(_indexBuffers, () => AllocateStaticIndexBuffer());
-            _indexBuffers[id].Upload(indices);
+            if (id != InvalidId) _indexBuffers[id].Upload(indices);
             return id;
         }
 
         public Int32 UploadVertexBuffer<T>(T[] data) where T : struct
         {
             var id = AllocateResource(_vertexBuffers, () => AllocateStaticVertexBuffer());
-            _vertexBuffers[id].Upload(data);
+            if (id != InvalidId) _vertexBuffers[id].Upload(data);
             return id;
         }
 

@@ -32,7 +32,11 @@ namespace Welnerel.Gx
 
         public void Dispose()
         {
-            // Deletes only an index buffer this sub-mesh owns; the draw call is not deleted here.
+            // Deletes the draw call, and the index buffer only if this sub-mesh owns it.
+            if (_drawCall != 0)
+            {
+                _graphics.DeleteDrawCall(_drawCall);
+            }
             if (_ownIndexBuffer)
             {
                 _graphics.DeleteIndexBuffer(_indexBuffer);

@@ -31,7 +31,7 @@ namespace Welnerel.Gx
 
         public bool CompletedSynchronously
         {
-            get { return false; }
+            get { return true; }
         }
 
         public bool IsCompleted

@@ -134,15 +134,17 @@ namespace Welnerel.Gx {
         }
 
         public override void Reset() {
-            // Resets only the cursors; per-draw-call item positions are left as they were.
+            // Resets the cursors, and the first draw call's items start again at zero.
             _nextFloatValue = 0;
             _numDrawCalls = 0;
+            _drawCalls[0].FloatAttributesPosition = 0;
         }
         #endregion
 
         public void ScheduleDrawCall() {
-            // Later assignments attach to the next draw-call slot.
+            // Later assignments attach to the next draw-call slot, whose items follow this one's.
             _numDrawCalls++;
+            _drawCalls[_numDrawCalls].FloatAttributesPosition = _drawCalls[_numDrawCalls - 1].FloatAttributesPosition;
         }
 
         private void Assign(int location, Action<ScheduledRenderItem> bindingMethod) {

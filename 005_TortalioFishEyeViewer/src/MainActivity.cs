@@ -108,13 +108,13 @@ namespace Tortalio.FishEyeViewer
 					string ext = MimeTypeMap.GetFileExtensionFromUrl ( uri.ToString() );
 					String mimeType = MimeTypeMap.Singleton.GetMimeTypeFromExtension ( ext );
 					// When the extension gives no MIME type, the content is probed: if MediaPlayer
-					// can prepare it, it is treated as video, otherwise as an image.
+					// can open and prepare it, it is treated as video, otherwise as an image.
 					if ( mimeType == null )
 					{
 						MediaPlayer mp = new MediaPlayer();
-						mp.SetDataSource ( this, uri );
 						try
 						{
+							mp.SetDataSource ( this, uri );
 							mp.Prepare();
 							mimeType = "video/*";
 						}
@@ -122,6 +122,7 @@ namespace Tortalio.FishEyeViewer
 						{
 							mimeType = "image/*";
 						}
+						mp.Release();
 					}
 
 					Intent intent;

@@ -82,7 +82,7 @@ namespace Tortalio.FishEyeViewer
                     vertices.Add(new PositionNormalUV
                     {
                         Pos = new Vector4(-v.Pos.X, v.Pos.Y, -v.Pos.Z, v.Pos.W),
-                        Normal = -v.Normal,
+                        Normal = new Vector3(-v.Normal.X, v.Normal.Y, -v.Normal.Z),
                         UV = v.UV
                     });
                 }

@@ -81,6 +81,15 @@ namespace Tortalio.FishEyeViewer
 
 		public void OnSurfaceCreated ( Javax.Microedition.Khronos.Egl.EGLConfig config )
 		{
+			// A recreated surface replaces the texture and the graphics made for the previous one.
+			if ( videoUploader != null )
+			{
+				videoUploader.Dispose();
+			}
+			if ( _gx != null )
+			{
+				_gx.Dispose();
+			}
 			_gx = new Welnerel.Gx.ES20.Graphics ( new GraphicsOptions() );
 			_gx.BackgroundColor = new Vector4 ( 0.1f, 0.1f, 0.1f, 0.5f );
 
@@ -89,10 +98,11 @@ namespace Tortalio.FishEyeViewer
 			int shFrag = _gx.CreateFragmentShader ( ReadRawTextFile ( Resource.Raw.video_fragment ) );
 			_shaderProgram = _gx.CreateShaderProgram ( shVert, shFrag );
 
-			// The source is the data URI, else a shared EXTRA_STREAM URI. Without one the player
-			// gets no source, Prepare fails and is ignored, and the size fallback below applies.
+			// The source is the data URI, else a shared EXTRA_STREAM URI, given to the player on the
+			// first surface only; a recreated surface keeps the player as it is. Without one the
+			// player gets no source, Prepare fails and is ignored, and the size fallback below applies.
 			var source = this.Intent.Data ?? ( ( this.Intent.Extras != null ) ? this.Intent.Extras.Get ( Intent.ExtraStream ) as Android.Net.Uri : null );
-			if ( source != null )
+			if ( ( source != null ) && ( videoUploader == null ) )
 			{
 				mMediaPlayer.SetDataSource ( this, source );
 			}
@@ -210,7 +220,10 @@ namespace Tortalio.FishEyeViewer
 
 		private string ReadRawTextFile ( int resId )
 		{
-			return new StreamReader ( Resources.OpenRawResource ( resId ) ).ReadToEnd();
+			using ( var reader = new StreamReader ( Resources.OpenRawResource ( resId ) ) )
+			{
+				return reader.ReadToEnd();
+			}
 		}
 	}
 }

@@ -75,6 +75,12 @@ namespace Tortalio.FishEyeViewer
 
 		public void OnSurfaceCreated ( Javax.Microedition.Khronos.Egl.EGLConfig config )
 		{
+			// A recreated surface replaces the graphics and the blocks made for the previous one.
+			if ( _gx != null )
+			{
+				_gx.Dispose();
+			}
+			blocks.Clear();
 			_gx = new Welnerel.Gx.ES20.Graphics ( new GraphicsOptions() );
 			_gx.BackgroundColor = new Vector4 ( 0.1f, 0.1f, 0.1f, 0.5f );
 
@@ -212,6 +218,10 @@ namespace Tortalio.FishEyeViewer
 					{
 						contentUri = MediaStore.Audio.Media.ExternalContentUri;
 					}
+					if ( contentUri == null )
+					{
+						return null;
+					}
 
 					string selection = "_id=?";
 					string[] selectionArgs = new string[]
@@ -339,7 +349,10 @@ namespace Tortalio.FishEyeViewer
 
 		private string ReadRawTextFile ( int resId )
 		{
-			return new StreamReader ( Resources.OpenRawResource ( resId ) ).ReadToEnd();
+			using ( var reader = new StreamReader ( Resources.OpenRawResource ( resId ) ) )
+			{
+				return reader.ReadToEnd();
+			}
 		}
 
 		private List<PictureBlock> blocks = new List<PictureBlock> ( 16 );

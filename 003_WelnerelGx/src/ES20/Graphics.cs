@@ -223,12 +223,18 @@ namespace Welnerel.Gx.ES20 {
             string error = null;
             try {
 
-                // Link failure sets no GL error; it is only visible through the link status, which
-                // is not queried, so the log is fetched but a failed program is still returned.
+                // Link failure sets no GL error; it is only visible through the link status, so a
+                // failed link throws with the log.
                 GL.LinkProgram(program);
                 ThrowOnError();
 
                 GL.GetProgramInfoLog(program, out error);
+
+                int result;
+                GL.GetProgram(program, ProgramParameter.LinkStatus, out result);
+                if (result == 0) {
+                    throw new ApplicationException(error);
+                }
 
                 return program;
             } catch (Exception ex) {
@@ -276,7 +282,7 @@ namespace Welnerel.Gx.ES20 {
             int length;
             int size;
             OpenTK.Graphics.ES20.ActiveAttribType type;
-            StringBuilder name = new StringBuilder();
+            StringBuilder name = new StringBuilder(0x100);
 
             // 0x100 caps the name buffer at 256 characters; longer names are truncated, and the
             // location lookup by name then misses.
@@ -299,7 +305,7 @@ namespace Welnerel.Gx.ES20 {
             int length;
             int size;
             ActiveUniformType type;
-            StringBuilder name = new StringBuilder();
+            StringBuilder name = new StringBuilder(0x100);
             GL.GetActiveUniform(shaderProgram, index, 0x100, out length, out size, out type, name);
 
             string convertedName = name.ToString();

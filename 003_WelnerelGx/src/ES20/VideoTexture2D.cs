@@ -76,8 +76,10 @@ namespace Welnerel.Gx.ES20
 
         public override void Dispose()
         {
+            _surface.Release();
             _surface.Dispose();
             _surface = null;
+            GL.DeleteTexture(_texture);
 
             base.Dispose();
         }

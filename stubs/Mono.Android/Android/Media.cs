@@ -33,7 +33,14 @@ namespace Android.Media
         public int VideoHeight { get; private set; }
         public bool IsPlaying { get { return clock.IsRunning; } }
 
-        public void SetDataSource(Android.Content.Context context, Android.Net.Uri uri) { path = Android.Content.ContentResolver.FilePath(uri); }
+        /// <summary>As on Android, only an idle player takes a source, and a source that can't be opened fails.</summary>
+        public void SetDataSource(Android.Content.Context context, Android.Net.Uri uri)
+        {
+            if (path != null) throw new Java.Lang.IllegalStateException("setDataSource called on a player that has a source");
+            var file = Android.Content.ContentResolver.FilePath(uri);
+            if (file == null || !File.Exists(file)) throw new Java.IO.IOException("setDataSource failed.: " + uri);
+            path = file;
+        }
 
         public void SetSurface(Android.Views.Surface surface)
         {
@@ -122,6 +129,8 @@ namespace Android.Media
                 return frames[Looping ? i % frames.Length : Math.Min(i, frames.Length - 1)];
             }
         }
+
+        public void Release() { Dispose(); }
 
         protected override void Dispose(bool disposing)
         {
@@ -220,12 +229,12 @@ namespace Android.Graphics
             }
         }
 
-        protected override void Dispose(bool disposing)
+        /// <summary>Frees the frame texture; Dispose only drops the wrapper, as on Android.</summary>
+        public void Release()
         {
             if (source != 0) GL.DeleteTexture(source);
             source = 0;
             listener = null;
-            base.Dispose(disposing);
         }
     }
 }
