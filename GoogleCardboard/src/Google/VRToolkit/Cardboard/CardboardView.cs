@@ -1207,7 +1207,7 @@ namespace Google.VRToolkit.Cardboard {
 				// GetObjectClass returns a local ref; it is promoted to a global ref so it
 				// outlives this call, and the local one is deleted at once so local refs do not
 				// pile up.
-				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
@@ -1263,7 +1263,7 @@ namespace Google.VRToolkit.Cardboard {
 				__args [2] = new JValue (p2);
 				// The interface invoker always calls virtually, as it has no managed subclass
 				// whose override could be re-entered.
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onDrawFrame_Lcom_google_vrtoolkit_cardboard_HeadTransform_Lcom_google_vrtoolkit_cardboard_Eye_Lcom_google_vrtoolkit_cardboard_Eye_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_onDrawFrame_Lcom_google_vrtoolkit_cardboard_HeadTransform_Lcom_google_vrtoolkit_cardboard_Eye_Lcom_google_vrtoolkit_cardboard_Eye_, __args);
 			}
 
 			static Delegate cb_onFinishFrame_Lcom_google_vrtoolkit_cardboard_Viewport_;
@@ -1290,7 +1290,7 @@ namespace Google.VRToolkit.Cardboard {
 					id_onFinishFrame_Lcom_google_vrtoolkit_cardboard_Viewport_ = JNIEnv.GetMethodID (class_ref, "onFinishFrame", "(Lcom/google/vrtoolkit/cardboard/Viewport;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onFinishFrame_Lcom_google_vrtoolkit_cardboard_Viewport_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_onFinishFrame_Lcom_google_vrtoolkit_cardboard_Viewport_, __args);
 			}
 
 			static Delegate cb_onRendererShutdown;
@@ -1314,7 +1314,7 @@ namespace Google.VRToolkit.Cardboard {
 			{
 				if (id_onRendererShutdown == IntPtr.Zero)
 					id_onRendererShutdown = JNIEnv.GetMethodID (class_ref, "onRendererShutdown", "()V");
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onRendererShutdown);
+				JNIEnv.CallVoidMethod  (Handle, id_onRendererShutdown);
 			}
 
 			static Delegate cb_onSurfaceChanged_II;
@@ -1343,7 +1343,7 @@ namespace Google.VRToolkit.Cardboard {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onSurfaceChanged_II, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_onSurfaceChanged_II, __args);
 			}
 
 			static Delegate cb_onSurfaceCreated_Ljavax_microedition_khronos_egl_EGLConfig_;
@@ -1370,7 +1370,7 @@ namespace Google.VRToolkit.Cardboard {
 					id_onSurfaceCreated_Ljavax_microedition_khronos_egl_EGLConfig_ = JNIEnv.GetMethodID (class_ref, "onSurfaceCreated", "(Ljavax/microedition/khronos/egl/EGLConfig;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onSurfaceCreated_Ljavax_microedition_khronos_egl_EGLConfig_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_onSurfaceCreated_Ljavax_microedition_khronos_egl_EGLConfig_, __args);
 			}
 
 		}
@@ -1458,7 +1458,7 @@ namespace Google.VRToolkit.Cardboard {
 			{
 				// The local class ref is deleted right after it is promoted to a global ref, so
 				// each construction leaves no extra local ref behind.
-				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
@@ -1498,7 +1498,7 @@ namespace Google.VRToolkit.Cardboard {
 					id_onDrawEye_Lcom_google_vrtoolkit_cardboard_Eye_ = JNIEnv.GetMethodID (class_ref, "onDrawEye", "(Lcom/google/vrtoolkit/cardboard/Eye;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onDrawEye_Lcom_google_vrtoolkit_cardboard_Eye_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_onDrawEye_Lcom_google_vrtoolkit_cardboard_Eye_, __args);
 			}
 
 			static Delegate cb_onFinishFrame_Lcom_google_vrtoolkit_cardboard_Viewport_;
@@ -1525,7 +1525,7 @@ namespace Google.VRToolkit.Cardboard {
 					id_onFinishFrame_Lcom_google_vrtoolkit_cardboard_Viewport_ = JNIEnv.GetMethodID (class_ref, "onFinishFrame", "(Lcom/google/vrtoolkit/cardboard/Viewport;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onFinishFrame_Lcom_google_vrtoolkit_cardboard_Viewport_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_onFinishFrame_Lcom_google_vrtoolkit_cardboard_Viewport_, __args);
 			}
 
 			static Delegate cb_onNewFrame_Lcom_google_vrtoolkit_cardboard_HeadTransform_;
@@ -1556,7 +1556,7 @@ namespace Google.VRToolkit.Cardboard {
 					id_onNewFrame_Lcom_google_vrtoolkit_cardboard_HeadTransform_ = JNIEnv.GetMethodID (class_ref, "onNewFrame", "(Lcom/google/vrtoolkit/cardboard/HeadTransform;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onNewFrame_Lcom_google_vrtoolkit_cardboard_HeadTransform_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_onNewFrame_Lcom_google_vrtoolkit_cardboard_HeadTransform_, __args);
 			}
 
 			static Delegate cb_onRendererShutdown;
@@ -1580,7 +1580,7 @@ namespace Google.VRToolkit.Cardboard {
 			{
 				if (id_onRendererShutdown == IntPtr.Zero)
 					id_onRendererShutdown = JNIEnv.GetMethodID (class_ref, "onRendererShutdown", "()V");
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onRendererShutdown);
+				JNIEnv.CallVoidMethod  (Handle, id_onRendererShutdown);
 			}
 
 			static Delegate cb_onSurfaceChanged_II;
@@ -1611,7 +1611,7 @@ namespace Google.VRToolkit.Cardboard {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onSurfaceChanged_II, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_onSurfaceChanged_II, __args);
 			}
 
 			static Delegate cb_onSurfaceCreated_Ljavax_microedition_khronos_egl_EGLConfig_;
@@ -1638,7 +1638,7 @@ namespace Google.VRToolkit.Cardboard {
 					id_onSurfaceCreated_Ljavax_microedition_khronos_egl_EGLConfig_ = JNIEnv.GetMethodID (class_ref, "onSurfaceCreated", "(Ljavax/microedition/khronos/egl/EGLConfig;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onSurfaceCreated_Ljavax_microedition_khronos_egl_EGLConfig_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_onSurfaceCreated_Ljavax_microedition_khronos_egl_EGLConfig_, __args);
 			}
 
 		}

@@ -250,13 +250,13 @@ namespace Google.VRToolkit.Cardboard {
 			/// the ints that getType returns.
 			/// </summary>
 			[Register ("LEFT")]
-			public const int Left = (int) 1;
+			public const int Left = 1;
 
 			[Register ("MONOCULAR")]
-			public const int Monocular = (int) 0;
+			public const int Monocular = 0;
 
 			[Register ("RIGHT")]
-			public const int Right = (int) 2;
+			public const int Right = 2;
 			internal static new IntPtr java_class_handle;
 			internal static new IntPtr class_ref {
 				get {

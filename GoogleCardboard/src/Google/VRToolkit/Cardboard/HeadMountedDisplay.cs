@@ -39,24 +39,24 @@ namespace Google.VRToolkit.Cardboard
 		{
 			// A handle already set means the Java peer exists, so building a second one is
 			// skipped.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
 			// A managed subclass needs its own Java class, so the instance is created from this
 			// object's runtime type instead of the cached constructor ID.
-			if (((object) this).GetType () != typeof (HeadMountedDisplay)) {
-				((global::Java.Lang.Object) this).SetHandle (JNIEnv.StartCreateInstance (((object) this).GetType (), "(Lcom/google/vrtoolkit/cardboard/HeadMountedDisplay;)V", __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Lcom/google/vrtoolkit/cardboard/HeadMountedDisplay;)V", __args);
+			if (GetType () != typeof (HeadMountedDisplay)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Lcom/google/vrtoolkit/cardboard/HeadMountedDisplay;)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Lcom/google/vrtoolkit/cardboard/HeadMountedDisplay;)V", __args);
 				return;
 			}
 
 			// The constructor method ID is looked up once and cached for later copies.
 			if (id_ctor_Lcom_google_vrtoolkit_cardboard_HeadMountedDisplay_ == IntPtr.Zero)
 				id_ctor_Lcom_google_vrtoolkit_cardboard_HeadMountedDisplay_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/google/vrtoolkit/cardboard/HeadMountedDisplay;)V");
-			((global::Java.Lang.Object) this).SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_google_vrtoolkit_cardboard_HeadMountedDisplay_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Lcom_google_vrtoolkit_cardboard_HeadMountedDisplay_, __args);
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_google_vrtoolkit_cardboard_HeadMountedDisplay_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_google_vrtoolkit_cardboard_HeadMountedDisplay_, __args);
 		}
 	}
 }
