@@ -184,7 +184,7 @@ public class GLTests
             var program = gx.CreateShaderProgram(gx.CreateVertexShader("attribute vec4 " + attribute + "; uniform mat4 " + uniform + ";"
                 + " void main() { gl_Position = " + uniform + " * " + attribute + "; }"), gx.CreateFragmentShader("void main() { gl_FragColor = vec4(1.0); }"));
             attributes = System.Linq.Enumerable.ToArray(gx.GetShaderProgramAttributes(program));
-            uniforms = System.Linq.Enumerable.ToArray(gx.GetShaderProgramUnifroms(program));
+            uniforms = System.Linq.Enumerable.ToArray(gx.GetShaderProgramUniforms(program));
         }, gx => { });
         Assert.Equal(attribute, Assert.Single(attributes).Name);
         Assert.Equal(uniform, Assert.Single(uniforms).Name);

@@ -56,16 +56,16 @@ namespace Welnerel.Gx
         #region methods
         public abstract void Clear();
         /// <summary>
-        /// Returns InvalidId when the pool is full. In that case vb is null.
+        /// Returns InvalidId when the pool is full. In that case ib is null.
         /// </summary>
-        public virtual Int32 AllocateIndexBuffer(Int32 size, out UInt16[] vb)
+        public virtual Int32 AllocateIndexBuffer(Int32 size, out UInt16[] ib)
         {
-            // Dynamic buffers expose their client-side array through vb so the caller can fill it
+            // Dynamic buffers expose their client-side array through ib so the caller can fill it
             // in place.
             var id = AllocateResource(_indexBuffers,
                                       () => AllocateDynamicIndexBuffer(size));
 
-            vb = id == InvalidId ? null : _indexBuffers[id].GetData();
+            ib = id == InvalidId ? null : _indexBuffers[id].GetData();
 
             return id;
         }
@@ -251,7 +251,7 @@ namespace Welnerel.Gx
             }
         }
 
-        public IEnumerable<ShaderArgumentInfo> GetShaderProgramUnifroms(Int32 programId)
+        public IEnumerable<ShaderArgumentInfo> GetShaderProgramUniforms(Int32 programId)
         {
             var totalUniforms = GetActiveUniforms(_shaderPrograms[programId].ShaderProgramId);
             for (var i = 0; i < totalUniforms; i++)
@@ -423,12 +423,12 @@ namespace Welnerel.Gx
         /// Handles that are invalid or already freed are ignored. The finalizer runs before Free,
         /// while the handle still resolves.
         /// </summary>
-        private static void DeleteResource<T>(int textureReference, SafeCollection<T> safeCollection, Action<T> resourceFinalizer)
+        private static void DeleteResource<T>(int id, SafeCollection<T> safeCollection, Action<T> resourceFinalizer)
         {
-            if (safeCollection.IsValid(textureReference))
+            if (safeCollection.IsValid(id))
             {
-                resourceFinalizer(safeCollection[textureReference]);
-                safeCollection.Free(textureReference);
+                resourceFinalizer(safeCollection[id]);
+                safeCollection.Free(id);
             }
         }
 

@@ -62,9 +62,9 @@ namespace Welnerel.Gx
         /// Resources are released only on an explicit Dispose. The finalizer path passes false and
         /// skips them.
         /// </summary>
-        protected virtual void Dispose(Boolean @managed)
+        protected virtual void Dispose(Boolean managed)
         {
-            if (@managed)
+            if (managed)
             {
                 ReleaseResources(Context);
             }

@@ -11,7 +11,7 @@ namespace Welnerel.Gx
         public Vector2 DisplaySize = new Vector2(1,1);
 
         [ShaderUniform("inDeviceSize")]
-        public Vector2 CameDeviceSizeraPosition;
+        public Vector2 DeviceSize;
 
         [ShaderUniform("inCamPos")]
         public Vector3 CameraPosition;

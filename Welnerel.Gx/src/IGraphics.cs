@@ -13,7 +13,7 @@ namespace Welnerel.Gx {
         /// <summary>
         /// Returns an id and hands out the index array to fill in.
         /// </summary>
-        int AllocateIndexBuffer (int size, out ushort[] vb);
+        int AllocateIndexBuffer (int size, out ushort[] ib);
 
         /// <summary>
         /// Returns an id and hands out the vertex array to fill in.

@@ -72,9 +72,9 @@ namespace Welnerel.Gx
             }
         }
 
-        public void AddSubmesh(UInt16[] timeIndexData, DrawCallType drawCallType, IMaterial material)
+        public void AddSubmesh(UInt16[] indices, DrawCallType drawCallType, IMaterial material)
         {
-            var ibo = _graphics.UploadIndexBuffer(timeIndexData);
+            var ibo = _graphics.UploadIndexBuffer(indices);
 
             // The index buffer is deleted if building or adding the sub-mesh fails, so a failed
             // call leaves no orphan on the device.
@@ -88,7 +88,7 @@ namespace Welnerel.Gx
                     true,
                     drawCallType,
                     0,
-                    timeIndexData.Length,
+                    indices.Length,
                     material,
                     this);
 

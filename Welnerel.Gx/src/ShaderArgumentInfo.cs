@@ -11,15 +11,15 @@ namespace Welnerel.Gx
         private readonly int _size;
         private readonly ShaderAttributeType _type;
 
-        public ShaderArgumentInfo(int location, string name, int size, ShaderAttributeType convertUniformType)
+        public ShaderArgumentInfo(int location, string name, int size, ShaderAttributeType type)
         {
             _location = location;
             _name = name;
             _size = size;
-            _type = convertUniformType;
+            _type = type;
         }
 
-        public ShaderAttributeType ConvertUniformType
+        public ShaderAttributeType Type
         {
             get { return _type; }
         }

@@ -13,7 +13,7 @@ namespace Welnerel.Gx
     public class ShaderUniformCompiledArgumentsMap : IShaderUniformExpressionArgumentsMap
     {
         private readonly Type _type;
-        private Dictionary<string, MemberInfo> _compiledActions;
+        private Dictionary<string, MemberInfo> _members;
         private Type _lambdaType;
 
         public ShaderUniformCompiledArgumentsMap(Type type)
@@ -38,15 +38,15 @@ namespace Welnerel.Gx
 
             // ToDictionary throws ArgumentException if two members declare the same uniform name,
             // including a field and a property sharing one.
-            _compiledActions = compiledFields.Concat(compiledProperties).ToDictionary(_=>_.Item1, _=>_.Item2);
+            _members = compiledFields.Concat(compiledProperties).ToDictionary(_=>_.Item1, _=>_.Item2);
         }
 
-        private Expression CompileFieldMethod(FieldInfo item1, Expression[] args)
+        private Expression CompileFieldMethod(FieldInfo field, Expression[] args)
         {
             // args holds scheduler, argument and location in that order; the scheduler method
             // chosen by the member type receives location first, then the value.
-            return Expression.Call(args[0], RenderScheduler.ResolveMethod(item1.FieldType), args[2],
-                Expression.Field(AdaptType(args[1]), item1));
+            return Expression.Call(args[0], RenderScheduler.ResolveMethod(field.FieldType), args[2],
+                Expression.Field(AdaptType(args[1]), field));
         }
 
         /// <summary>
@@ -62,10 +62,10 @@ namespace Welnerel.Gx
             return Expression.Convert(arg, _type);
         }
 
-        private Expression CompilePropertyMethod(PropertyInfo item1, Expression[] args)
+        private Expression CompilePropertyMethod(PropertyInfo property, Expression[] args)
         {
-            return Expression.Call(args[0], RenderScheduler.ResolveMethod(item1.PropertyType), args[2],
-                Expression.Property(AdaptType(args[1]), item1));
+            return Expression.Call(args[0], RenderScheduler.ResolveMethod(property.PropertyType), args[2],
+                Expression.Property(AdaptType(args[1]), property));
         }
 
         public Type Type
@@ -79,7 +79,7 @@ namespace Welnerel.Gx
             MemberInfo member;
             // Location is baked in as a constant, so each produced expression is tied to one
             // uniform slot.
-            if (_compiledActions.TryGetValue(name, out member))
+            if (_members.TryGetValue(name, out member))
             {
                 Expression[] args = { renderScheduler, arg, Expression.Constant(location) };
                 if (member is PropertyInfo)

@@ -28,10 +28,10 @@ namespace Welnerel.Gx
 
             // Uniforms the map has no expression for are skipped, so they keep whatever value the
             // program last held.
-            foreach (var unifrom in uniforms)
+            foreach (var uniform in uniforms)
             {
                 Expression assignmentExpression;
-                if (expressionMap.TryGetExpression(unifrom.Name, renderSchedulerExpression, argCasted, unifrom.Location,
+                if (expressionMap.TryGetExpression(uniform.Name, renderSchedulerExpression, argCasted, uniform.Location,
                     out assignmentExpression))
                 {
                     expressions.Add(assignmentExpression);
@@ -69,12 +69,12 @@ namespace Welnerel.Gx
         /// </summary>
         private static void AddAssignment(List<Expression> expressions,
             ParameterExpression contextArg,
-            System.Reflection.MethodInfo assignMatrix4Method,
-            ShaderArgumentInfo unifrom,
+            System.Reflection.MethodInfo assignMethod,
+            ShaderArgumentInfo uniform,
             ParameterExpression arg,
             System.Reflection.FieldInfo field)
         {
-            AddAssignment(expressions, contextArg, assignMatrix4Method, unifrom,
+            AddAssignment(expressions, contextArg, assignMethod, uniform,
                 Expression.Field(arg, field));
         }
 
@@ -83,13 +83,13 @@ namespace Welnerel.Gx
         /// </summary>
         private static void AddAssignment(List<Expression> expressions, 
             ParameterExpression contextArg,
-            System.Reflection.MethodInfo assignMatrix4Method,
-            ShaderArgumentInfo unifrom, 
+            System.Reflection.MethodInfo assignMethod,
+            ShaderArgumentInfo uniform, 
             ParameterExpression arg,
-            System.Reflection.PropertyInfo field)
+            System.Reflection.PropertyInfo property)
         {
-            AddAssignment(expressions, contextArg, assignMatrix4Method, unifrom,
-                Expression.Property(arg, field));
+            AddAssignment(expressions, contextArg, assignMethod, uniform,
+                Expression.Property(arg, property));
         }
 
         /// <summary>
@@ -98,13 +98,13 @@ namespace Welnerel.Gx
         /// </summary>
         private static void AddAssignment(List<Expression> expressions,
             ParameterExpression contextArg,
-            System.Reflection.MethodInfo assignMatrix4Method,
-            ShaderArgumentInfo unifrom,
+            System.Reflection.MethodInfo assignMethod,
+            ShaderArgumentInfo uniform,
             MemberExpression memberExpression)
         {
             expressions.Add(Expression.Call(contextArg,
-                assignMatrix4Method,
-                Expression.Constant(unifrom.Location),
+                assignMethod,
+                Expression.Constant(uniform.Location),
                 memberExpression));
         }
 

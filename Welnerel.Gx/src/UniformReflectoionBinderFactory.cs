@@ -9,7 +9,7 @@ namespace Welnerel.Gx
     /// </summary>
     public class UniformReflectoionBinderFactory : IUniformBinderFactory
     {
-        private readonly List<Invokation> _invokactionList;
+        private readonly List<Invokation> _invokationList;
 
         public UniformReflectoionBinderFactory(IShaderUniformArgumentsMap map
             , IEnumerable<ShaderArgumentInfo> uniforms)
@@ -17,7 +17,7 @@ namespace Welnerel.Gx
             // The map must implement the compiled interface; any other map throws
             // InvalidCastException.
             var compiledMap = (IShaderUniformCompiledArgumentsMap)map;
-            _invokactionList = new List<Invokation>();
+            _invokationList = new List<Invokation>();
             Action<RenderScheduler, object, int> assignmentMethod;
 
             // Only uniforms the map knows are kept, in the order the uniforms were given.
@@ -25,14 +25,14 @@ namespace Welnerel.Gx
             {
                 if (compiledMap.TryGetValue(uniform.Name, out assignmentMethod))
                 {
-                    _invokactionList.Add(new Invokation(assignmentMethod, uniform.Location));
+                    _invokationList.Add(new Invokation(assignmentMethod, uniform.Location));
                 }
             }
         }
 
         public UniformBinder CreateBinder(object data)
         {
-            return new Binder(data, _invokactionList);
+            return new Binder(data, _invokationList);
         }
 
         /// <summary>
@@ -62,12 +62,12 @@ namespace Welnerel.Gx
         private class Binder: UniformBinder
         {
             private readonly object _data;
-            private readonly List<Invokation> _invokactionList;
+            private readonly List<Invokation> _invokationList;
 
-            public Binder(object data, List<Invokation> invokactionList)
+            public Binder(object data, List<Invokation> invokationList)
             {
                 _data = data;
-                _invokactionList = invokactionList;
+                _invokationList = invokationList;
             }
 
             /// <summary>
@@ -75,7 +75,7 @@ namespace Welnerel.Gx
             /// </summary>
             public override void Schedule(RenderScheduler scheduler)
             {
-                foreach (var invokation in _invokactionList)
+                foreach (var invokation in _invokationList)
                 {
                     invokation.CopyToLocation(scheduler, _data);
                 }

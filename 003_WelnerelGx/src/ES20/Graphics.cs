@@ -62,7 +62,7 @@ namespace Welnerel.Gx.ES20 {
 
 
         public override IUniformBinderFactory GetUniformBinder(int shaderProgram, IShaderUniformArgumentsMap map) {
-            return new UniformExpressionBinderFactory(map, GetShaderProgramUnifroms(shaderProgram));
+            return new UniformExpressionBinderFactory(map, GetShaderProgramUniforms(shaderProgram));
         }
 
         public override void Flush() {
