@@ -262,13 +262,13 @@ namespace Welnerel.Gx
 
 
         /// <summary>
-        /// An unknown handle or a call whose shader program is 0 schedules nothing.
+        /// An unknown handle or a call whose shader program is InvalidId schedules nothing.
         /// </summary>
         public virtual void ScheduleRender(Int32 drawCallId, Int32 minIndex, Int32 count)
         {
             var drawCall = _drawCalls[drawCallId];
             if (drawCall == null) return;
-            if (drawCall.ShaderProgram == 0) return;
+            if (drawCall.ShaderProgram == InvalidId) return;
 
             // Steps run in order: program, common uniforms, per-call uniforms, attributes, then
             // the draw invocation.
