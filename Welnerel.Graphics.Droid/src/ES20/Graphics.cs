@@ -147,36 +147,36 @@ namespace Welnerel.Gx.ES20 {
         protected override int GenFragmentShader(string source) {
             // Stays 0 if CreateShader throws, so the cleanup below deletes shader 0, which GL
             // ignores.
-            int fragTexGrayShader = 0;
+            int fragmentShader = 0;
 
             try {
-                fragTexGrayShader = GL.CreateShader(ShaderType.FragmentShader);
+                fragmentShader = GL.CreateShader(ShaderType.FragmentShader);
                 ThrowOnError();
 
-                GL.ShaderSource(fragTexGrayShader, source);
+                GL.ShaderSource(fragmentShader, source);
                 ThrowOnError();
 
-                GL.CompileShader(fragTexGrayShader);
+                GL.CompileShader(fragmentShader);
                 ThrowOnError();
 
                 int result;
                 // CompileShader reports no GL error when the source fails to compile; only the
                 // compile status shows it, so it is queried here.
-                GL.GetShader(fragTexGrayShader, ShaderParameter.CompileStatus, out result);
+                GL.GetShader(fragmentShader, ShaderParameter.CompileStatus, out result);
 
                 if (result == 0) {
                     string info;
-                    GL.GetShaderInfoLog(fragTexGrayShader, out info);
+                    GL.GetShaderInfoLog(fragmentShader, out info);
                     // The info log becomes the inner exception's message, giving the compiler
                     // diagnostics to the caller.
                     throw new ApplicationException(info);
                 }
 
-                return fragTexGrayShader;
+                return fragmentShader;
             } catch (Exception ex) {
                 // Deletes the half-built shader on any failure before rethrowing, so no shader
                 // object leaks.
-                DelShader(fragTexGrayShader);
+                DelShader(fragmentShader);
                 throw new GraphicsException("Error creating Fragment Shader", ex);
             }
         }

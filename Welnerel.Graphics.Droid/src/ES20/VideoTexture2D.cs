@@ -17,7 +17,7 @@ namespace Welnerel.Gx.ES20
     {
         int _texture;
         MediaPlayer _player;
-        SurfaceTexture _surface;
+        SurfaceTexture _surfaceTexture;
         Callback _callback;
         readonly TextureTarget _textureTarget = (TextureTarget)All.TextureExternalOes;
 
@@ -38,11 +38,11 @@ namespace Welnerel.Gx.ES20
             // the callback's lock.
             lock (_callback)
             {
-                if (_surface != null && _callback.IsFrameAvailable)
+                if (_surfaceTexture != null && _callback.IsFrameAvailable)
                 {
                     // UpdateTexImage latches the newest video frame into the texture; it is called
                     // only when a new frame has arrived.
-                    _surface.UpdateTexImage();
+                    _surfaceTexture.UpdateTexImage();
                     _callback.ResetFlag();
                 }
             }
@@ -66,9 +66,9 @@ namespace Welnerel.Gx.ES20
 
             // The SurfaceTexture needs the GL texture name, so it can only be created after
             // GenTexture.
-            _surface = new SurfaceTexture(_texture);
-            _surface.SetOnFrameAvailableListener(_callback);
-            var surface = new Surface(_surface);
+            _surfaceTexture = new SurfaceTexture(_texture);
+            _surfaceTexture.SetOnFrameAvailableListener(_callback);
+            var surface = new Surface(_surfaceTexture);
             _player.SetSurface(surface);
             // The player has been given the surface, so this wrapper is released right away.
             surface.Release();
@@ -76,9 +76,9 @@ namespace Welnerel.Gx.ES20
 
         public override void Dispose()
         {
-            _surface.Release();
-            _surface.Dispose();
-            _surface = null;
+            _surfaceTexture.Release();
+            _surfaceTexture.Dispose();
+            _surfaceTexture = null;
             GL.DeleteTexture(_texture);
 
             base.Dispose();
