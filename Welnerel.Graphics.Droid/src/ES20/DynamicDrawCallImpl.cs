@@ -33,7 +33,7 @@ namespace Welnerel.Gx.ES20 {
 
             // Indices are 16-bit, so offset counts indices: offset 3 starts 6 bytes past the
             // pointer.
-            GL.DrawElements(_primitiveType, count, DrawElementsType.UnsignedShort, (IntPtr) _pointer + offset*2);
+            GL.DrawElements(_primitiveType, count, DrawElementsType.UnsignedShort, _pointer + offset*2);
             Graphics.ThrowOnError();
         }
     }

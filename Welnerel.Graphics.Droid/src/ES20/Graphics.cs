@@ -116,7 +116,7 @@ namespace Welnerel.Gx.ES20 {
             switch (arg) {
                 // The numeric GL type code for float, passed straight to VertexAttribPointer by
                 // the binders.
-                case AttributeType.Float: return 0x1406;
+                case AttributeType.Float: return (int)VertexAttribPointerType.Float;
                 default: throw new ArgumentOutOfRangeException("arg");
             }
         }

@@ -32,7 +32,7 @@ namespace Welnerel.Gx.ES20 {
                 GL.EnableVertexAttribArray(argument.Index);
 
                 GL.VertexAttribPointer(argument.Index, argument.Size, (VertexAttribPointerType)argument.Type,
-                                       argument.Normalized, argument.Stride, (IntPtr)_pointer + argument.Offset);
+                                       argument.Normalized, argument.Stride, _pointer + argument.Offset);
             }
         }
 

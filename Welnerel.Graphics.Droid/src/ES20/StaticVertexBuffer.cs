@@ -19,8 +19,7 @@ namespace Welnerel.Gx.ES20 {
         }
 
         public override void Dispose() {
-            int[] buffers;
-            GL.DeleteBuffers(1, buffers = new[] { _buffer });
+            GL.DeleteBuffers(1, new[] { _buffer });
             base.Dispose();
         }
 
