@@ -314,7 +314,7 @@ public class VideoTests
         var block = Phone.Field<PictureBlock2>(manager.Top, "block");
         var v = Phone.Field<PositionNormalUV[]>(block, "_vertices");
         Assert.Equal(65 * 65 * 2, v.Length);
-        Assert.Equal(64 * 64 * 6 * 2, block.numVertices);
+        Assert.Equal(64 * 64 * 6 * 2, block.numIndices);
         Assert.Equal(0f, v.Min(p => p.UV.X));
         Assert.Equal(1f, v.Max(p => p.UV.X), 5);
         Assert.Equal(1f, v.Max(p => p.UV.Y), 5);

@@ -26,7 +26,7 @@ namespace Tortalio.FishEyeViewer
 
 		private PositionUV[] _vertices;
 
-		public int numVertices;
+		public int numIndices;
 		public Mesh _mesh;
         private GenericUniforms _uniforms = new GenericUniforms();
 
@@ -92,10 +92,10 @@ namespace Tortalio.FishEyeViewer
 			}
 
             // Mirrored images
-            var oddCount = vert.Count;
+            var vertexCount = vert.Count;
             // The copy negates X and Z, a 180-degree turn about Y, so the same image also fills
             // the rear hemisphere.
-            for ( int i = 0; i < oddCount; i++ )
+            for ( int i = 0; i < vertexCount; i++ )
             {
                 var v = vert[ i ];
                 vert.Add ( new PositionUV
@@ -105,16 +105,16 @@ namespace Tortalio.FishEyeViewer
                 } );
             }
 
-            var oddCountIndex = index.Count;
-            for ( int i = 0; i < oddCountIndex; i++ )
+            var indexCount = index.Count;
+            for ( int i = 0; i < indexCount; i++ )
             {
                 // The copied indices are shifted by the original vertex count so they point at the
                 // mirrored vertices.
-                index.Add ( ( ushort ) ( index[ i ] + oddCount ) );
+                index.Add ( ( ushort ) ( index[ i ] + vertexCount ) );
             }
 
 			_vertices = vert.ToArray();
-			numVertices = index.Count;
+			numIndices = index.Count;
 			_mesh = Mesh.Create ( _graphics, _vertices );
 
             _uniforms.Texture0 = textureId;

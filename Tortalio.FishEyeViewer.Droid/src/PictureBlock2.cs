@@ -12,7 +12,7 @@ namespace Tortalio.FishEyeViewer
         private IGraphics _graphics;
         private GenericUniforms _uniforms = new GenericUniforms();
         private PositionNormalUV[] _vertices;
-        public int numVertices;
+        public int numIndices;
         public Mesh _mesh;
 
         public int TextureId;
@@ -96,7 +96,7 @@ namespace Tortalio.FishEyeViewer
             }
 
             _vertices = vertices.ToArray();
-            numVertices = indexes.Count;
+            numIndices = indexes.Count;
 
             _mesh = Mesh.Create(_graphics, _vertices);
 
@@ -141,9 +141,9 @@ namespace Tortalio.FishEyeViewer
         private FloatBuffer PrepareBuffer(float[] data)
         {
             // Four bytes per float, in native byte order.
-            var tmp = ByteBuffer.AllocateDirect(data.Length * (32 / 8));
-            tmp.Order(ByteOrder.NativeOrder());
-            var buffer = tmp.AsFloatBuffer();
+            var byteBuffer = ByteBuffer.AllocateDirect(data.Length * (32 / 8));
+            byteBuffer.Order(ByteOrder.NativeOrder());
+            var buffer = byteBuffer.AsFloatBuffer();
             buffer.Put(data);
             ((Java.Nio.Buffer)buffer).Position(0);
 

@@ -187,15 +187,15 @@ namespace Tortalio.FishEyeViewer
 			headTransform.GetHeadView ( headView, 0 );
 		}
 
-		public void OnDrawEye ( Eye transform )
+		public void OnDrawEye ( Eye eye )
 		{
 			_gx.Clear();
 
-			Matrix.MultiplyMM ( view, 0, transform.GetEyeView(), 0, camera, 0 );
+			Matrix.MultiplyMM ( view, 0, eye.GetEyeView(), 0, camera, 0 );
 			var matView = new Matrix4 ( view );
 			_gx.SetView ( ref matView );
 
-			float[] perspective = transform.GetPerspective ( 0.1f, 16f );
+			float[] perspective = eye.GetPerspective ( 0.1f, 16f );
 			Matrix.MultiplyMM ( modelViewProjection, 0, perspective, 0, view, 0 );
 
 			var matProjection = new Matrix4 ( perspective );

@@ -314,17 +314,17 @@ namespace Tortalio.FishEyeViewer
 			headTransform.GetHeadView ( headView, 0 );
 		}
 
-		public void OnDrawEye ( Eye transform )
+		public void OnDrawEye ( Eye eye )
 		{
 			_gx.Clear();
 
 			// The head pose comes from the per-eye view matrix multiplied by the fixed camera.
-			Matrix.MultiplyMM ( view, 0, transform.GetEyeView(), 0, camera, 0 );
+			Matrix.MultiplyMM ( view, 0, eye.GetEyeView(), 0, camera, 0 );
 			var matView = new Matrix4 ( view );
 			_gx.SetView ( ref matView );
 
 			// The far plane of 16 encloses the photo sphere of radius 8.
-			float[] perspective = transform.GetPerspective ( 0.1f, 16f );
+			float[] perspective = eye.GetPerspective ( 0.1f, 16f );
 			Matrix.MultiplyMM ( modelViewProjection, 0, perspective, 0, view, 0 );
 
 			var matProjection = new Matrix4 ( perspective );
