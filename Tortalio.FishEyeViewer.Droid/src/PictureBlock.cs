@@ -42,9 +42,9 @@ namespace Tortalio.FishEyeViewer
 
 			// imagesX and imagesY are the picture size rounded up to whole tiles, e.g. 3000 gives
 			// 3072.
-			int imagesX = ( int ) ( picWidth + maxSize - 1 ) / maxSize;
+			int imagesX = ( picWidth + maxSize - 1 ) / maxSize;
 			imagesX *= maxSize;
-			int imagesY = ( int ) ( picHeight + maxSize - 1 ) / maxSize;
+			int imagesY = ( picHeight + maxSize - 1 ) / maxSize;
 			imagesY *= maxSize;
 
 			// Each tile is a 6x6 grid of quads with 4 vertices each, 144 vertices in all; the

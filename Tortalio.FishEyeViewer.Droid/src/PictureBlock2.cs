@@ -145,7 +145,7 @@ namespace Tortalio.FishEyeViewer
             byteBuffer.Order(ByteOrder.NativeOrder());
             var buffer = byteBuffer.AsFloatBuffer();
             buffer.Put(data);
-            ((Java.Nio.Buffer)buffer).Position(0);
+            buffer.Position(0);
 
             return buffer;
         }
